@@ -1,0 +1,68 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace HP_Modbus_IO.control
+{
+    /// <summary>
+    /// comboBox用扩展
+    /// </summary>
+    [ToolboxItem(false)]
+    public class Popup : ToolStripDropDown
+    {
+        /// <summary>
+        /// 下拉的 控件
+        /// </summary>
+        Control childControl;
+
+        public Popup()
+        {
+            // The one-pixel padding leaves a visible border around the hosted child.
+            this.Padding = new Padding(1);
+            this.ImeMode = ImeMode.Disable;
+        }
+
+        public Popup(Control childControl)
+            : this()
+        {
+            //将child控件添加到宿主控件子集
+            this.childControl = childControl;
+            // Filling the host lets the popup size follow the child control.
+            childControl.Dock = DockStyle.Fill;
+            ToolStripControlHost host = new ToolStripControlHost(childControl);
+            host.Padding = Padding.Empty;
+            host.Margin = Padding.Empty;
+
+            this.Items.Add(host);
+        }
+
+        /// <summary>
+        /// 显示下拉控件
+        /// </summary>
+        /// <param name="parent"></param>
+        public void Show(Control parent)
+        {
+            //参考点
+            Point sLocation = new Point(0, 0);
+
+            //空间不足时往上弹出，否则往下弹出
+            Point pLocation2 = new Point(0, 0);
+            // The coordinates passed to base.Show are relative to parent, yet this test compares
+            // them with the primary screen height, so with the origin at zero it only flips upward
+            // when parent plus child are taller than the screen.
+            if (sLocation.Y + parent.Height + this.childControl.Height > Screen.PrimaryScreen.Bounds.Height)
+            {
+                // Places the popup's bottom edge one pixel above the parent's top edge.
+                pLocation2.Y = sLocation.Y - this.childControl.Height - 1;
+            }
+            else
+            {
+                // Opens one pixel below the parent's bottom edge.
+                pLocation2.Y = sLocation.Y + parent.Height + 1;
+            }
+            pLocation2.X = sLocation.X + 0;
+            base.Show(parent, pLocation2.X, pLocation2.Y);
+        }
+    }
+}

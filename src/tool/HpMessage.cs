@@ -1,0 +1,15 @@
+namespace HP_Modbus_IO.tool
+{
+    /// <summary>
+    /// User-facing Chinese texts. HpSerialPort matches system error messages against Chinese
+    /// wording, so this path assumes a Chinese OS locale.
+    /// </summary>
+    public static class HpMessage
+    {
+        public static string MSG_OPEN_UART = "打开串口";
+        public static string MSG_CLOSE_UART = "关闭串口";
+        public static string MSG_UART_USED = "串口打开失败，请检查串口是否被其他软件占用！\n";
+        public static string MSG_UART_CLOSE_UNCONNECTED = "串口关闭失败，请检查串口是否连接\n";
+        public static string MSG_UART_OPEN_UNCONNECTED = "串口打开失败，请检查串口是否连接\n";
+    }
+}
