@@ -1,5 +1,3 @@
-using SunnyUI; 
-
 namespace HP_Modbus_IO.model
 { 
     //命令内容类型，决定是ASCII码还是HEX码
