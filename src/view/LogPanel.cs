@@ -88,7 +88,7 @@ namespace HP_Modbus_IO.view
                     LogBox.SelectionColor = Color.FromArgb(109, 109, 109);
                     var strTag = "[";
                     // Any type not listed, including Fail, is tagged SUCCESS.
-                    strTag += msg.type == MsgType.Send ? "SEND" : msg.type == MsgType.Rmsg ? "RECV" : msg.type == MsgType.Hint ? "HINT" : msg.type == MsgType.Warn ? "WARN" : "SUCCESS";
+                    strTag += msg.type == MsgType.Tmsg ? "SEND" : msg.type == MsgType.Rmsg ? "RECV" : msg.type == MsgType.Hint ? "HINT" : msg.type == MsgType.Warn ? "WARN" : "SUCCESS";
                     strTag += "]";
                     if (!string.IsNullOrEmpty(msg.TimeStr))
                     {
@@ -102,14 +102,14 @@ namespace HP_Modbus_IO.view
                     // The tag line is grey 8.5 pt regular and the body is bold 9 pt in a per-type
                     // colour; Warn and Fail are red.
                     LogBox.SelectionFont = new Font(currentFont.FontFamily, 9f, FontStyle.Bold, currentFont.Unit, currentFont.GdiCharSet, currentFont.GdiVerticalFont);
-                    LogBox.SelectionColor = msg.type == MsgType.Send ? Color.FromArgb(0, 0, 255)
+                    LogBox.SelectionColor = msg.type == MsgType.Tmsg ? Color.FromArgb(0, 0, 255)
                         : msg.type == MsgType.Rmsg ? Color.FromArgb(0, 0x80, 0)
                         : msg.type == MsgType.Hint ? Color.FromArgb(30, 30, 30)
                         : (msg.type == MsgType.Warn || msg.type == MsgType.Fail) ? Color.FromArgb(255, 0, 0)
                         : Color.FromArgb(0, 0x80, 0);
                     // For these types the command string, when present, replaces LogStr as the
                     // body text.
-                    if (msg.type == MsgType.Send || msg.type == MsgType.Rmsg || msg.type == MsgType.Fail)
+                    if (msg.type == MsgType.Tmsg || msg.type == MsgType.Rmsg || msg.type == MsgType.Fail)
                     {
                         if (msg.cmd == null)
                         {
