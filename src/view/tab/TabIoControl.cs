@@ -486,9 +486,9 @@ namespace HP_Modbus_IO.view.tab
                         if (data[2] == 0x04)
                         {
                             // Register 1 is data[3..4] and register 2 is data[5..6]. Each arrives
-                            // high byte first and is reversed before conversion.
-                            int val1 = Utils.bytes2Int(zhuanhuan(data.Skip(3).Take(2).ToArray()));
-                            int val2 = Utils.bytes2Int(zhuanhuan(data.Skip(5).Take(2).ToArray()));
+                            // high byte first, as bytes2Int reads it.
+                            int val1 = Utils.bytes2Int(data.Skip(3).Take(2).ToArray());
+                            int val2 = Utils.bytes2Int(data.Skip(5).Take(2).ToArray());
                             // These are the user's formulas. "%s" stands for the raw value.
                             string exp1 = (string)this.AIDataGridView.Rows[0].Cells[3].Value;
                             string exp2 = (string)this.AIDataGridView.Rows[1].Cells[3].Value;
