@@ -123,6 +123,18 @@ namespace HP_Modbus_IO.tool
                 hpPort.DiscardInBuffer();
                 hpPort.DiscardOutBuffer();
                 RecBuff.Clear();
+                // Mono's SerialPort never raises DataReceived, so there the port is read by a loop.
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    Task.Run(() =>
+                    {
+                        while (IsOpen)
+                        {
+                            hpPort_DataReceived(hpPort, null);
+                            System.Threading.Thread.Sleep(5);
+                        }
+                    });
+                }
                 return null;
             }
             catch (Exception e)
