@@ -506,20 +506,6 @@ namespace HP_Modbus_IO.view.tab
         }
 
         /// <summary>
-        /// Reverses a two-byte array. Input of any other length is returned as it is.
-        /// </summary>
-        private byte[] zhuanhuan(byte[] arr)
-        {
-            if (arr.Length == 2)
-            {
-                byte b1 = arr[0];
-                byte b2 = arr[1];
-                return new byte[] { b2, b1 };
-            }
-            return arr;
-        }
-
-        /// <summary>
         /// Evaluates an arithmetic expression with DataTable.Compute. It returns an empty string
         /// when the expression does not parse or evaluate.
         /// </summary>
