@@ -376,8 +376,9 @@ namespace HP_Modbus_IO
             // a 1920x1080 screen at X=0, a 400x300 form is placed at (760, 390).
             Screen CurrentScreen = Screen.FromControl(this);
 
-            // The serial helper is released before the model form opens, so this form keeps no
-            // port open while the model form is shown.
+            // Auto refresh is stopped and the serial helper released before the model form opens,
+            // so this form keeps no port open and sends nothing while the model form is shown.
+            StopAutoRefresh();
             uartHelper?.Dispose();
 
             Hide();

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using HP_Modbus_IO.form;
 using HP_Modbus_IO.tool;
+using HP_Modbus_IO.view.tab;
 using Sunny.UI;
 using Xunit;
 
@@ -41,10 +42,23 @@ namespace HP_Modbus_IO.Tests
         public void SelectModelButtonReturnsToModelWindowThenOpensANewMainWindow()
         {
             MainForm first = Ui.OpenMain();
+            first.PortName = Ui.Port;
+            first.BaudRate = 9600;
+            first.DataBit = 8;
+            first.StopBit = 1;
+            Ui.Click(Ui.Get<UIImageButton>(Ui.Get<object>(first, "topPanel"), "UartBtn"));
+            Ui.Get<UITextBox>(Ui.Get<object>(first, "devicePanel"), "UartDevIdTbox").Text = "3";
+            var autoRefresh = Ui.Get<UISwitch>(Ui.Get<TabIoControl>(Ui.Get<object>(first, "mainPanel"), "tabIoControl"), "AutoRefresh");
+            Ui.Click(autoRefresh);
+            Assert.True(autoRefresh.Active);
             MainForm second = null;
+            string logWhileModelShown = null;
             Ui.WhenShown<ModelForm>(modelForm =>
             {
                 Assert.False(first.Visible);
+                // Auto refresh stopped with the port, so nothing is sent on the closed port.
+                Ui.Pump(1700);
+                logWhileModelShown = Ui.Log(first);
                 Ui.WhenShown<MainForm>(main =>
                 {
                     second = main;
@@ -57,6 +71,7 @@ namespace HP_Modbus_IO.Tests
             Assert.NotNull(second);
             Assert.NotSame(first, second);
             Assert.True(first.IsDisposed);
+            Assert.DoesNotContain(LangResx.Common.Log_Open_Uart, logWhileModelShown);
         }
 
         [Fact]
