@@ -222,16 +222,16 @@ namespace HP_Modbus_IO
                     return;
                 }
 
-                if (string.IsNullOrEmpty(uartHelper.GetConnectDeviceId()))
+                if (!int.TryParse(uartHelper.GetConnectDeviceId(), out int devId))
                 {
                     mainPanel?.UpdateAutoRefreshState(false);
                     PrintLog(new LogMsgItem(Common.Log_Select_Device, MsgType.Warn));
                     return;
                 }
 
-                // int.Parse throws if the connected device id is not numeric. Ids above 253 stop
+                // A missing or non-numeric device id asks for a device above. Ids above 253 stop
                 // auto refresh instead of starting it.
-                if (int.Parse(uartHelper.GetConnectDeviceId()) > 253)
+                if (devId > 253)
                 {
                     PrintLog(new LogMsgItem(Common.Log_Uart_Device_Address_Range, MsgType.Warn));
                     StopAutoRefresh();

@@ -97,6 +97,9 @@ namespace HP_Modbus_IO.Tests
             Ui.Click(Io<UISwitch>("AutoRefresh"));
             Assert.False(Io<UISwitch>("AutoRefresh").Active);
             Assert.Equal(3, Count(Common.Log_Open_Uart));
+
+            OpenPort();
+            Assert.True(Query(() => AiGrid.Rows[0].Cells[1].Value.ToString() == "1234"));
         }
 
         [Fact]
@@ -136,6 +139,12 @@ namespace HP_Modbus_IO.Tests
             Assert.True(press.Handled);
             box.Text = "300";
             Assert.Contains(Common.Log_Uart_Device_Address_Range, Ui.Log(form));
+
+            // A full-width digit passes the key filter but is no address.
+            OpenPort("\uFF13");
+            Ui.Click(Io<UISwitch>("AutoRefresh"));
+            Assert.False(Io<UISwitch>("AutoRefresh").Active);
+            Assert.Contains(Common.Log_Select_Device, Ui.Log(form));
         }
 
         [Fact]

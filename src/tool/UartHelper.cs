@@ -49,8 +49,8 @@ namespace HP_Modbus_IO.tool
         /// <param name="devId"></param>
         public void SetConnectDeviceId(string devId)
         {
-            // Stored as text; every later use parses it with int.Parse, so a non-numeric value
-            // makes IsDeviceEnable report "select device" rather than throwing.
+            // Stored as text; a non-numeric value is not refused here, so IsDeviceEnable later
+            // reports "select device" rather than this throwing.
             currentEquiId = devId;
             //停止搜索
             mainForm?.StopAutoRefresh();
@@ -67,7 +67,7 @@ namespace HP_Modbus_IO.tool
                 StopSearchEqui();
                 // Addresses above 254 are refused here and in IsDeviceEnable; the queue is cleared
                 // so nothing already queued goes to that address.
-                if (int.Parse(currentEquiId) > 254)
+                if (int.TryParse(currentEquiId, out int addr) && addr > 254)
                 {
                     PrintLog(new LogMsgItem(LangResx.Common.Log_Uart_Device_Address_Range, MsgType.Warn));
                     ClearCmdList();
@@ -103,6 +103,9 @@ namespace HP_Modbus_IO.tool
                     // leaves the indicator as it was.
                     mainForm.UpdataUartState(true);
                 }
+                // A receive thread started while the port was closed has already ended but still
+                // holds the field, so it is dropped before a new one is started.
+                StopThread();
                 StartThread();
             }
         }
