@@ -116,6 +116,8 @@ namespace HP_Modbus_IO.Tests
             Assert.Equal(probes, Count("03 03 E7 00 01"));
 
             Ui.Click(search);
+            // A partial reply left over from the first, unanswered probe is dropped at its timeout.
+            form.uartHelper.hpSerialPort.RecBuff.AddRange(new byte[] { 0x01, 0x03 });
             Assert.True(Ui.WaitFor(() => search.Text == Common.Search_Start, 60000));
             Assert.EndsWith("2", Device<UILabel>("EquiNumTbox").Text);
             Ui.Click(Device<UIPanel>("UartListSubBtn"));
@@ -156,6 +158,11 @@ namespace HP_Modbus_IO.Tests
             Assert.Equal(UILightState.On, Io<UILight>("DiLight1").State);
             Assert.Equal(UILightState.Off, Io<UILight>("DiLight2").State);
             Assert.Equal("1234", AiGrid.Rows[0].Cells[1].Value.ToString());
+
+            // Writes fail once the adapter is gone; each command times out and the queue moves on.
+            form.uartHelper.hpSerialPort.hpPort.BaseStream.Dispose();
+            Ui.Click(Top<UIImageButton>("QueryBtn"));
+            Assert.True(Ui.WaitFor(() => Count(Common.Log_Data_Timeout) >= 2));
         }
 
         [Fact]

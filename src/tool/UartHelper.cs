@@ -6,6 +6,7 @@ using System.Threading;
 using System.Linq;
 using static HP_Modbus_IO.tool.ModbusUtil;
 using System.Timers;
+using System.Runtime.CompilerServices;
 
 namespace HP_Modbus_IO.tool
 {
@@ -251,7 +252,8 @@ namespace HP_Modbus_IO.tool
             }
             Console.WriteLine("延迟时间 => " + delay.ToString());
             // A new one-shot timer is created per send, so each command gets exactly one timeout
-            // callback.
+            // callback; the previous one is disposed.
+            sendTimer?.Dispose();
             sendTimer = new System.Timers.Timer(delay) { AutoReset = false, Enabled = false };
             sendTimer.Elapsed += TimerUp;//到时间的时候执行事件；
             sendTimer.Start();
@@ -273,11 +275,22 @@ namespace HP_Modbus_IO.tool
 
         /// <summary>
         /// 串口发送消息超时处理事件
+        /// Runs one at a time with ParseRecData, so a reply and a timeout never take the same
+        /// command off the queue.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private void TimerUp(object sender, ElapsedEventArgs e)
         {
+            // A timer replaced while this callback waited belongs to a command already answered.
+            if (sender != sendTimer)
+            {
+                return;
+            }
             try
             {
+                // Any partial or late reply is discarded, so it is not joined to the next reply.
+                hpSerialPort.RecBuff.Clear();
+                bufSize = 0;
                 // During a scan a silent address is simply skipped without a log entry; the search
                 // ends when the queue empties.
                 if (ActionType == CMD.CMD_SCAN)
@@ -295,10 +308,8 @@ namespace HP_Modbus_IO.tool
                 }
                 else
                 {
-                    // Outside a scan, any partial reply is discarded and the timed-out command is
-                    // logged and dropped before the next one is sent.
-                    hpSerialPort.RecBuff.Clear();
-                    bufSize = 0;
+                    // Outside a scan, the timed-out command is logged and dropped before the next
+                    // one is sent.
                     if (CmdsToSend.Count > 0)
                     {
                         // The language is applied before reading the resource string because this
@@ -351,6 +362,8 @@ namespace HP_Modbus_IO.tool
                 }
                 catch
                 {
+                    // A failed write times out like an unanswered command, so the queue moves on.
+                    StartTimer();
                 }
             }
             else
@@ -392,7 +405,9 @@ namespace HP_Modbus_IO.tool
         }
         /// <summary>
         /// 解析收到的串口数据
+        /// Each growth of the buffer starts one on its own thread; they run one at a time.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         private void ParseRecData()
         {
             // The whole buffer is taken as one frame; it is only consumed when the CRC matches,
