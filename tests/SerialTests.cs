@@ -180,6 +180,11 @@ namespace HP_Modbus_IO.Tests
             AiGrid.Rows[0].Cells[3].Value = "%s*0.1";
             Assert.True(Query(() => "123.4" == AiGrid.Rows[0].Cells[2].Value?.ToString()));
             Assert.Equal("567", AiGrid.Rows[1].Cells[2].Value.ToString());
+
+            AiGrid.Rows[0].Cells[3].Value = null;
+            AiGrid.Rows[1].Cells[3].Value = "%s*2";
+            Assert.True(Query(() => "1134" == AiGrid.Rows[1].Cells[2].Value?.ToString()));
+            Assert.Equal("", AiGrid.Rows[0].Cells[2].Value);
         }
 
         [Fact]

@@ -489,9 +489,10 @@ namespace HP_Modbus_IO.view.tab
                             // high byte first, as bytes2Int reads it.
                             int val1 = Utils.bytes2Int(data.Skip(3).Take(2).ToArray());
                             int val2 = Utils.bytes2Int(data.Skip(5).Take(2).ToArray());
-                            // These are the user's formulas. "%s" stands for the raw value.
-                            string exp1 = (string)this.AIDataGridView.Rows[0].Cells[3].Value;
-                            string exp2 = (string)this.AIDataGridView.Rows[1].Cells[3].Value;
+                            // These are the user's formulas. "%s" stands for the raw value; a
+                            // cleared cell reads as an empty formula.
+                            string exp1 = Convert.ToString(this.AIDataGridView.Rows[0].Cells[3].Value);
+                            string exp2 = Convert.ToString(this.AIDataGridView.Rows[1].Cells[3].Value);
                             this.AIDataGridView.Rows[0].Cells[1].Value = val1;
                             this.AIDataGridView.Rows[1].Cells[1].Value = val2;
                             // For example, formula "%s*0.1" with raw 1234 evaluates "1234*0.1" and
@@ -515,13 +516,13 @@ namespace HP_Modbus_IO.view.tab
             try
             {
                 result = new DataTable().Compute(expression, "");
+                // The result is round-tripped through float, so it is displayed with float precision.
+                return float.Parse(result.ToString()).ToString();
             }
             catch
             {
                 return "";
             }
-            // The result is round-tripped through float, so it is displayed with float precision.
-            return float.Parse(result.ToString()).ToString();
         }
 
         private void AutoRefresh_ValueChanged(object sender, bool value)
