@@ -96,6 +96,34 @@ namespace HP_Modbus_IO.tool
                 {
                     applyControl(resources, c);
                 }
+                // Menu items and grid columns are not Controls, so they are reached through the
+                // menu strip and the grid that hold them.
+                if (c is MenuStrip menu)
+                {
+                    applyItems(resources, menu.Items);
+                }
+                if (c is DataGridView grid)
+                {
+                    foreach (DataGridViewColumn column in grid.Columns)
+                    {
+                        if (column.GetType() == typeof(DataGridViewTextBoxColumn))
+                        {
+                            resources.ApplyResources(column, column.Name);
+                        }
+                    }
+                }
+            }
+        }
+
+        private static void applyItems(ComponentResourceManager resources, ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.GetType() == typeof(ToolStripMenuItem))
+                {
+                    resources.ApplyResources(item, item.Name);
+                    applyItems(resources, ((ToolStripMenuItem)item).DropDownItems);
+                }
             }
         }
 
