@@ -317,14 +317,15 @@ namespace HP_Modbus_IO.tool
         //Hex字符串转字符串
         public static string ConvertHexToString(string HexValue, string separator = null)
         {
-            // Spaces are ignored when checking for hex characters; any other non-hex character
-            // returns an empty string.
-            if (string.IsNullOrEmpty(HexValue) || !IsHexStr(HexValue.Replace(" ", "")))
+            if (string.IsNullOrEmpty(HexValue))
+                return "";
+            // The separator and spaces are removed before checking for hex characters; any other
+            // non-hex character returns an empty string.
+            HexValue = (string.IsNullOrEmpty(separator) ? HexValue : HexValue.Replace(separator, string.Empty)).Replace(" ", string.Empty);
+            if (!IsHexStr(HexValue))
                 return "";
             try
             {
-                HexValue = string.IsNullOrEmpty(separator) ? HexValue : HexValue.Replace(separator, string.Empty);
-
                 int charLength = HexValue.Length;
 
                 // An odd trailing digit is dropped: "414" gives one byte, 0x41.
