@@ -48,10 +48,10 @@ namespace HP_Modbus_IO.control
 
             //空间不足时往上弹出，否则往下弹出
             Point pLocation2 = new Point(0, 0);
-            // The coordinates passed to base.Show are relative to parent, yet this test compares
-            // them with the primary screen height, so with the origin at zero it only flips upward
-            // when parent plus child are taller than the screen.
-            if (sLocation.Y + parent.Height + this.childControl.Height > Screen.PrimaryScreen.Bounds.Height)
+            // The coordinates passed to base.Show are relative to parent; the test takes the
+            // parent's place on screen, so it flips upward when the list would pass the screen's
+            // bottom edge.
+            if (parent.PointToScreen(sLocation).Y + parent.Height + this.childControl.Height > Screen.PrimaryScreen.Bounds.Height)
             {
                 // Places the popup's bottom edge one pixel above the parent's top edge.
                 pLocation2.Y = sLocation.Y - this.childControl.Height - 1;

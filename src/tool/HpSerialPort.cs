@@ -191,6 +191,8 @@ namespace HP_Modbus_IO.tool
             catch(Exception e)
             {
                 Console.WriteLine(e.ToString());
+                // The caller learns that the message was not sent, as with Write(byte[]).
+                throw;
             }
 
         }

@@ -87,8 +87,8 @@ namespace HP_Modbus_IO.view
                     LogBox.SelectionFont = new Font(currentFont.FontFamily, 8.5f, FontStyle.Regular, currentFont.Unit, currentFont.GdiCharSet, currentFont.GdiVerticalFont);
                     LogBox.SelectionColor = Color.FromArgb(109, 109, 109);
                     var strTag = "[";
-                    // Any type not listed, including Fail, is tagged SUCCESS.
-                    strTag += msg.type == MsgType.Tmsg ? "SEND" : msg.type == MsgType.Rmsg ? "RECV" : msg.type == MsgType.Hint ? "HINT" : msg.type == MsgType.Warn ? "WARN" : "SUCCESS";
+                    // Any type not listed is tagged SUCCESS.
+                    strTag += msg.type == MsgType.Tmsg ? "SEND" : msg.type == MsgType.Rmsg ? "RECV" : msg.type == MsgType.Hint ? "HINT" : msg.type == MsgType.Warn ? "WARN" : msg.type == MsgType.Fail ? "FAIL" : "SUCCESS";
                     strTag += "]";
                     if (!string.IsNullOrEmpty(msg.TimeStr))
                     {
