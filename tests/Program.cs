@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace HP_Modbus_IO.Tests
 {
     /// <summary>
-    /// Runs one job in a process of its own for a test, where ending the process is the job.
+    /// Runs the exit menu in a process of its own for a test, since ending the process is what it does.
     /// </summary>
     static class Program
     {

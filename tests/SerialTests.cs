@@ -12,8 +12,10 @@ using Xunit;
 namespace HP_Modbus_IO.Tests
 {
     /// <summary>
-    /// Jobs 2 to 12 and 17 against the stand-in module on /dev/ttyUSB9 (README's test command starts
-    /// it with addresses 3 and 17, version 106, DI 0x0005, AI 1234 and 567).
+    /// Port settings, port, search, address, query, outputs, auto refresh, restart and restore,
+    /// module settings, formula, log panel and upgrade against the stand-in module on /dev/ttyUSB9
+    /// (README's test command starts it with addresses 3 and 17, version 106, DI 0x0005, AI 1234
+    /// and 567).
     /// </summary>
     public class SerialTests : IDisposable
     {
@@ -153,7 +155,7 @@ namespace HP_Modbus_IO.Tests
         public void QueryShowsInputsAnalogValuesAndModuleSettings()
         {
             OpenPort();
-            Assert.True(Query(() => (string)Uart<UIComboBox>("ParityCbox").Text == "NONE" && AiGrid.Rows[1].Cells[1].Value.ToString() == "567"));
+            Assert.True(Query(() => Uart<UIComboBox>("ParityCbox").Text == "NONE" && AiGrid.Rows[1].Cells[1].Value.ToString() == "567"));
             Assert.Equal("9600", Uart<UIComboBox>("BaudCbox").Text);
             Assert.Equal(UILightState.On, Io<UILight>("DiLight1").State);
             Assert.Equal(UILightState.Off, Io<UILight>("DiLight2").State);

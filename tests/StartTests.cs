@@ -9,7 +9,7 @@ using Xunit;
 
 namespace HP_Modbus_IO.Tests
 {
-    /// <summary>Jobs 1, 18 and 19: model window, main window, back to the model window, exit.</summary>
+    /// <summary>Model window, main window, back to the model window, exit.</summary>
     public class StartTests
     {
         [Fact]

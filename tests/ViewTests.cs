@@ -8,7 +8,7 @@ using Xunit;
 
 namespace HP_Modbus_IO.Tests
 {
-    /// <summary>Jobs 13 to 16: model panels, tabs, language and the about dialog.</summary>
+    /// <summary>Model panels, tabs, language and the about dialog.</summary>
     public class ViewTests
     {
         [Fact]
