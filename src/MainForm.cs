@@ -101,7 +101,7 @@ namespace HP_Modbus_IO
             }
             else if (item == ChineseToolStripMenuItem)
             {
-                (sender as ToolStripMenuItem).Checked = true;
+                item.Checked = true;
                 EnglishToolStripMenuItem.Checked = false;
                 ConfigHelper.WriteSetting("Language", "zh");
 
@@ -109,7 +109,7 @@ namespace HP_Modbus_IO
             }
             else if (item == EnglishToolStripMenuItem)
             {
-                (sender as ToolStripMenuItem).Checked = true;
+                item.Checked = true;
                 ChineseToolStripMenuItem.Checked = false;
                 ConfigHelper.WriteSetting("Language", "en");
 

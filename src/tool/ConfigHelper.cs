@@ -66,7 +66,7 @@ namespace HP_Modbus_IO.tool
                     element = doc.CreateElement("item");
                     element.SetAttribute("key", key);
                     element.SetAttribute("value", value);
-                    node.AppendChild((XmlNode)element);
+                    node.AppendChild(element);
                 }
                 doc.Save(getConfigFilePath());
             }

@@ -456,9 +456,9 @@ namespace HP_Modbus_IO.tool
         public static int bytesToInt(byte[] bytes)
         {
             int value;
-            value = (int)((bytes[2] & 0xFF)
+            value = (bytes[2] & 0xFF)
                         | ((bytes[1] & 0xFF) << 8)
-                        | ((bytes[0] & 0xFF) << 16));
+                        | ((bytes[0] & 0xFF) << 16);
             return value;
         }
         /// <summary>
@@ -471,8 +471,8 @@ namespace HP_Modbus_IO.tool
             // Fewer than two bytes gives 0; extra bytes are ignored. 0x01, 0x02 gives 258.
             if (bytes.Length >= 2)
             {
-                value = (int)((bytes[1] & 0xFF)
-                        | ((bytes[0] & 0xFF) << 8));
+                value = (bytes[1] & 0xFF)
+                        | ((bytes[0] & 0xFF) << 8);
             }
             return value;
         }

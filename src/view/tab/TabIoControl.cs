@@ -99,22 +99,22 @@ namespace HP_Modbus_IO.view.tab
         private void SetDiPanelByCount(int count)
         {
             DiParent.Visible = count != 0;
-            foreach (var control in DiWrapper.Controls)
+            foreach (Control control in DiWrapper.Controls)
             {
-                if (((Control)control).Name.Contains("DiPanel"))
+                if (control.Name.Contains("DiPanel"))
                 {
                     try
                     {
                         // The number after "DiPanel" is the 1-based channel. Any child whose
                         // suffix does not parse is skipped by the empty catch and keeps its
                         // visibility.
-                        if (Int32.Parse(((Control)control).Name.Replace("DiPanel", "")) <= count)
+                        if (Int32.Parse(control.Name.Replace("DiPanel", "")) <= count)
                         {
-                            ((Control)control).Visible = true;
+                            control.Visible = true;
                         }
                         else
                         {
-                            ((Control)control).Visible = false;
+                            control.Visible = false;
                         }
                     }
                     catch
@@ -131,19 +131,19 @@ namespace HP_Modbus_IO.view.tab
         private void SetDoPanelByCount(int count)
         {
             DoParent.Visible = count != 0;
-            foreach (var control in DoWrapper.Controls)
+            foreach (Control control in DoWrapper.Controls)
             {
-                if (((Control)control).Name.Contains("DoPanel"))
+                if (control.Name.Contains("DoPanel"))
                 {
                     try
                     {
-                        if (Int32.Parse(((Control)control).Name.Replace("DoPanel", "")) <= count)
+                        if (Int32.Parse(control.Name.Replace("DoPanel", "")) <= count)
                         {
-                            ((Control)control).Visible = true;
+                            control.Visible = true;
                         }
                         else
                         {
-                            ((Control)control).Visible = false;
+                            control.Visible = false;
                         }
                     }
                     catch
@@ -407,47 +407,47 @@ namespace HP_Modbus_IO.view.tab
                             // updates only switches 1–8.
                             if (data[2] > 0)
                             {
-                                DoSwitch1.Active = Utils.GetBitByByte(data[3], 0) == (byte)1;
-                                DoSwitch2.Active = Utils.GetBitByByte(data[3], 1) == (byte)1;
-                                DoSwitch3.Active = Utils.GetBitByByte(data[3], 2) == (byte)1;
-                                DoSwitch4.Active = Utils.GetBitByByte(data[3], 3) == (byte)1;
-                                DoSwitch5.Active = Utils.GetBitByByte(data[3], 4) == (byte)1;
-                                DoSwitch6.Active = Utils.GetBitByByte(data[3], 5) == (byte)1;
-                                DoSwitch7.Active = Utils.GetBitByByte(data[3], 6) == (byte)1;
-                                DoSwitch8.Active = Utils.GetBitByByte(data[3], 7) == (byte)1;
+                                DoSwitch1.Active = Utils.GetBitByByte(data[3], 0) == 1;
+                                DoSwitch2.Active = Utils.GetBitByByte(data[3], 1) == 1;
+                                DoSwitch3.Active = Utils.GetBitByByte(data[3], 2) == 1;
+                                DoSwitch4.Active = Utils.GetBitByByte(data[3], 3) == 1;
+                                DoSwitch5.Active = Utils.GetBitByByte(data[3], 4) == 1;
+                                DoSwitch6.Active = Utils.GetBitByByte(data[3], 5) == 1;
+                                DoSwitch7.Active = Utils.GetBitByByte(data[3], 6) == 1;
+                                DoSwitch8.Active = Utils.GetBitByByte(data[3], 7) == 1;
                             }
                             if (data[2] > 1)
                             {
-                                DoSwitch9.Active = Utils.GetBitByByte(data[4], 0) == (byte)1;
-                                DoSwitch10.Active = Utils.GetBitByByte(data[4], 1) == (byte)1;
-                                DoSwitch11.Active = Utils.GetBitByByte(data[4], 2) == (byte)1;
-                                DoSwitch12.Active = Utils.GetBitByByte(data[4], 3) == (byte)1;
-                                DoSwitch13.Active = Utils.GetBitByByte(data[4], 4) == (byte)1;
-                                DoSwitch14.Active = Utils.GetBitByByte(data[4], 5) == (byte)1;
-                                DoSwitch15.Active = Utils.GetBitByByte(data[4], 6) == (byte)1;
-                                DoSwitch16.Active = Utils.GetBitByByte(data[4], 7) == (byte)1;
+                                DoSwitch9.Active = Utils.GetBitByByte(data[4], 0) == 1;
+                                DoSwitch10.Active = Utils.GetBitByByte(data[4], 1) == 1;
+                                DoSwitch11.Active = Utils.GetBitByByte(data[4], 2) == 1;
+                                DoSwitch12.Active = Utils.GetBitByByte(data[4], 3) == 1;
+                                DoSwitch13.Active = Utils.GetBitByByte(data[4], 4) == 1;
+                                DoSwitch14.Active = Utils.GetBitByByte(data[4], 5) == 1;
+                                DoSwitch15.Active = Utils.GetBitByByte(data[4], 6) == 1;
+                                DoSwitch16.Active = Utils.GetBitByByte(data[4], 7) == 1;
                             }
                             if (data[2] > 2)
                             {
-                                DoSwitch17.Active = Utils.GetBitByByte(data[5], 0) == (byte)1;
-                                DoSwitch18.Active = Utils.GetBitByByte(data[5], 1) == (byte)1;
-                                DoSwitch19.Active = Utils.GetBitByByte(data[5], 2) == (byte)1;
-                                DoSwitch20.Active = Utils.GetBitByByte(data[5], 3) == (byte)1;
-                                DoSwitch21.Active = Utils.GetBitByByte(data[5], 4) == (byte)1;
-                                DoSwitch22.Active = Utils.GetBitByByte(data[5], 5) == (byte)1;
-                                DoSwitch23.Active = Utils.GetBitByByte(data[5], 6) == (byte)1;
-                                DoSwitch24.Active = Utils.GetBitByByte(data[5], 7) == (byte)1;
+                                DoSwitch17.Active = Utils.GetBitByByte(data[5], 0) == 1;
+                                DoSwitch18.Active = Utils.GetBitByByte(data[5], 1) == 1;
+                                DoSwitch19.Active = Utils.GetBitByByte(data[5], 2) == 1;
+                                DoSwitch20.Active = Utils.GetBitByByte(data[5], 3) == 1;
+                                DoSwitch21.Active = Utils.GetBitByByte(data[5], 4) == 1;
+                                DoSwitch22.Active = Utils.GetBitByByte(data[5], 5) == 1;
+                                DoSwitch23.Active = Utils.GetBitByByte(data[5], 6) == 1;
+                                DoSwitch24.Active = Utils.GetBitByByte(data[5], 7) == 1;
                             }
                             if (data[2] > 3)
                             {
-                                DoSwitch25.Active = Utils.GetBitByByte(data[6], 0) == (byte)1;
-                                DoSwitch26.Active = Utils.GetBitByByte(data[6], 1) == (byte)1;
-                                DoSwitch27.Active = Utils.GetBitByByte(data[6], 2) == (byte)1;
-                                DoSwitch28.Active = Utils.GetBitByByte(data[6], 3) == (byte)1;
-                                DoSwitch29.Active = Utils.GetBitByByte(data[6], 4) == (byte)1;
-                                DoSwitch30.Active = Utils.GetBitByByte(data[6], 5) == (byte)1;
-                                DoSwitch31.Active = Utils.GetBitByByte(data[6], 6) == (byte)1;
-                                DoSwitch32.Active = Utils.GetBitByByte(data[6], 7) == (byte)1;
+                                DoSwitch25.Active = Utils.GetBitByByte(data[6], 0) == 1;
+                                DoSwitch26.Active = Utils.GetBitByByte(data[6], 1) == 1;
+                                DoSwitch27.Active = Utils.GetBitByByte(data[6], 2) == 1;
+                                DoSwitch28.Active = Utils.GetBitByByte(data[6], 3) == 1;
+                                DoSwitch29.Active = Utils.GetBitByByte(data[6], 4) == 1;
+                                DoSwitch30.Active = Utils.GetBitByByte(data[6], 5) == 1;
+                                DoSwitch31.Active = Utils.GetBitByByte(data[6], 6) == 1;
+                                DoSwitch32.Active = Utils.GetBitByByte(data[6], 7) == 1;
                             }
                         }
                         catch { }
@@ -458,25 +458,25 @@ namespace HP_Modbus_IO.view.tab
                         // bytes cover all 16 lights.
                         if (data[2] > 0)
                         {
-                            DiLight1.State = Utils.GetBitByByte(data[3], 0) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight2.State = Utils.GetBitByByte(data[3], 1) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight3.State = Utils.GetBitByByte(data[3], 2) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight4.State = Utils.GetBitByByte(data[3], 3) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight5.State = Utils.GetBitByByte(data[3], 4) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight6.State = Utils.GetBitByByte(data[3], 5) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight7.State = Utils.GetBitByByte(data[3], 6) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight8.State = Utils.GetBitByByte(data[3], 7) == (byte)1 ? UILightState.On : UILightState.Off;
+                            DiLight1.State = Utils.GetBitByByte(data[3], 0) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight2.State = Utils.GetBitByByte(data[3], 1) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight3.State = Utils.GetBitByByte(data[3], 2) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight4.State = Utils.GetBitByByte(data[3], 3) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight5.State = Utils.GetBitByByte(data[3], 4) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight6.State = Utils.GetBitByByte(data[3], 5) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight7.State = Utils.GetBitByByte(data[3], 6) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight8.State = Utils.GetBitByByte(data[3], 7) == 1 ? UILightState.On : UILightState.Off;
                         }
                         if (data[2] > 1)
                         {
-                            DiLight9.State = Utils.GetBitByByte(data[4], 0) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight10.State = Utils.GetBitByByte(data[4], 1) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight11.State = Utils.GetBitByByte(data[4], 2) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight12.State = Utils.GetBitByByte(data[4], 3) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight13.State = Utils.GetBitByByte(data[4], 4) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight14.State = Utils.GetBitByByte(data[4], 5) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight15.State = Utils.GetBitByByte(data[4], 6) == (byte)1 ? UILightState.On : UILightState.Off;
-                            DiLight16.State = Utils.GetBitByByte(data[4], 7) == (byte)1 ? UILightState.On : UILightState.Off;
+                            DiLight9.State = Utils.GetBitByByte(data[4], 0) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight10.State = Utils.GetBitByByte(data[4], 1) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight11.State = Utils.GetBitByByte(data[4], 2) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight12.State = Utils.GetBitByByte(data[4], 3) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight13.State = Utils.GetBitByByte(data[4], 4) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight14.State = Utils.GetBitByByte(data[4], 5) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight15.State = Utils.GetBitByByte(data[4], 6) == 1 ? UILightState.On : UILightState.Off;
+                            DiLight16.State = Utils.GetBitByByte(data[4], 7) == 1 ? UILightState.On : UILightState.Off;
                         }
                     }
                     else if (cmd[0] == 0x04 && cmd[1] == 0x00 && cmd[2] == 0x00)
@@ -497,8 +497,8 @@ namespace HP_Modbus_IO.view.tab
                             this.AIDataGridView.Rows[1].Cells[1].Value = val2;
                             // For example, formula "%s*0.1" with raw 1234 evaluates "1234*0.1" and
                             // shows 123.4.
-                            this.AIDataGridView.Rows[0].Cells[2].Value = CalcByDataTable(exp1.Replace("%s", (val1).ToString()));
-                            this.AIDataGridView.Rows[1].Cells[2].Value = CalcByDataTable(exp2.Replace("%s", (val2).ToString()));
+                            this.AIDataGridView.Rows[0].Cells[2].Value = CalcByDataTable(exp1.Replace("%s", val1.ToString()));
+                            this.AIDataGridView.Rows[1].Cells[2].Value = CalcByDataTable(exp2.Replace("%s", val2.ToString()));
                         }
                         
                     }
