@@ -266,9 +266,8 @@ namespace HP_Modbus_IO.tool
         /// </summary>
         public static byte[] GetBytesByStr(string str)
         {
-            Encoding utf = Encoding.GetEncoding("gb2312");
             // Encoding failures give an empty array rather than an exception.
-            try { return utf.GetBytes(str); } catch { return new byte[] { }; }
+            try { return encoding.GetBytes(str); } catch { return new byte[] { }; }
         }
         /// <summary>
         /// 字符串转Hex16进制字符串

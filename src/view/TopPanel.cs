@@ -167,14 +167,13 @@ namespace HP_Modbus_IO.view
 
         public void SetUartState(bool state)
         {
-            UIImageButton ctrl = UartBtn;
             if (state)
             {
-                ctrl.Text = Common.Close_Serial;
+                UartBtn.Text = Common.Close_Serial;
             }
             else
             {
-                ctrl.Text = Common.Open_Serial;
+                UartBtn.Text = Common.Open_Serial;
             }
         }
 
