@@ -47,22 +47,22 @@ namespace HP_Modbus_IO.control
             Point sLocation = new Point(0, 0);
 
             //空间不足时往上弹出，否则往下弹出
-            Point pLocation2 = new Point(0, 0);
+            Point pLocation = new Point(0, 0);
             // The coordinates passed to base.Show are relative to parent; the test takes the
             // parent's place on screen, so it flips upward when the list would pass the screen's
             // bottom edge.
             if (parent.PointToScreen(sLocation).Y + parent.Height + this.childControl.Height > Screen.PrimaryScreen.Bounds.Height)
             {
                 // Places the popup's bottom edge one pixel above the parent's top edge.
-                pLocation2.Y = sLocation.Y - this.childControl.Height - 1;
+                pLocation.Y = sLocation.Y - this.childControl.Height - 1;
             }
             else
             {
                 // Opens one pixel below the parent's bottom edge.
-                pLocation2.Y = sLocation.Y + parent.Height + 1;
+                pLocation.Y = sLocation.Y + parent.Height + 1;
             }
-            pLocation2.X = sLocation.X + 0;
-            base.Show(parent, pLocation2.X, pLocation2.Y);
+            pLocation.X = sLocation.X + 0;
+            base.Show(parent, pLocation.X, pLocation.Y);
         }
     }
 }

@@ -195,7 +195,7 @@ namespace HP_Modbus_IO.tool
         {
             // Searching does not need a selected device address, only an open port, hence the
             // lighter check.
-            if (!IsDeviceEnable1())
+            if (!IsUartOpen())
             {
                 return;
             }
@@ -652,7 +652,7 @@ namespace HP_Modbus_IO.tool
         /// 是否可以发送命令
         /// </summary>
         /// <returns></returns>
-        private bool IsDeviceEnable1()
+        private bool IsUartOpen()
         {
             if (hpSerialPort.IsOpen)
             {

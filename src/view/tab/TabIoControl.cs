@@ -351,11 +351,11 @@ namespace HP_Modbus_IO.view.tab
             {
                 if (item.Name.Contains("DoPanel"))
                 {
-                    foreach (Control item2 in item.Controls)
+                    foreach (Control child in item.Controls)
                     {
-                        if (item2.Name.Contains("DoSwitch"))
+                        if (child.Name.Contains("DoSwitch"))
                         {
-                            this.SetSwitchText((UISwitch)item2);
+                            this.SetSwitchText((UISwitch)child);
                         }
                     }
                 }
